@@ -5,7 +5,6 @@ using log4net;
 using MessageDisplayClientWcf;
 using System.ServiceModel;
 using NCSMMA.Framework.Log;
-using MonitorService;
 using NevionVideoRouter;
 namespace MessageDisplay
 {

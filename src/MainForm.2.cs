@@ -8,6 +8,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using BoschDCN;
+using MessageDisplayClientWcf;
 using NCSMMA.Framework.Log;
 using log4net;
 using ServiceStack.Redis;
@@ -563,7 +564,7 @@ namespace MessageDisplay
             }
             return contr;
         }
-        public object getOpSettingsFromMap(string key)
+        public OpSetting getOpSettingsFromMap(string key)
         {
             object obj;
             OpSetting opSetting = null;

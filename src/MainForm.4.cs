@@ -5,8 +5,8 @@ namespace MessageDisplay
     using BoschDCN;
     using log4net;
     using MDUserControls;
+    using MessageDisplayClientWcf;
     using MessageDisplay.Properties;
-    using MonitorService;
     using NCSMMA.Framework.Log;
     using NevionVideoRouter;
     using ServiceStack.Redis;
@@ -547,7 +547,7 @@ namespace MessageDisplay
             else if (selectedDisplayRadio == "DisplayControlSpecificRadioButton")
             {
                 // Each of Display 1 to 4 drives every fourth output starting at its own offset, so
-                // Display 1 goes to 0, 4, 8 and 12, and Display 2 to 1, 5, 9 and 13.
+                // Display 1 goes to 0, 4, 8 and 12, Display 2 to 1, 5, 9 and 13, and so on.
                 selectedIndex = inputChannelsDict[Display1ComboBox.SelectedItem.ToString()];
 
                 setVideoOutput(0, 0, selectedIndex);
@@ -564,16 +564,17 @@ namespace MessageDisplay
 
                 selectedIndex = inputChannelsDict[Display3ComboBox.SelectedItem.ToString()];
 
-                // Displays 3 and 4 are given three outputs each here: 2, 6, 10 and 3, 7, 11.
                 setVideoOutput(2, 2, selectedIndex);
                 setVideoOutput(6, 6, selectedIndex);
                 setVideoOutput(10, 10, selectedIndex);
+                setVideoOutput(14, 14, selectedIndex);
 
                 selectedIndex = inputChannelsDict[Display4ComboBox.SelectedItem.ToString()];
 
                 setVideoOutput(3, 3, selectedIndex);
                 setVideoOutput(7, 7, selectedIndex);
                 setVideoOutput(11, 11, selectedIndex);
+                setVideoOutput(15, 15, selectedIndex);
             }
 
             //-------------------------------- Specific 1-4 -----------------------------//

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using Microsoft.Win32;
 using BoschDCN;
+using MessageDisplayClientWcf;
 using ServiceStack.Redis;
 using log4net;
 using log4net.Config;
@@ -271,6 +272,11 @@ namespace MessageDisplay
             // Convert.ToInt32 throws if the saved port is not a whole number.
             _vm.ConnectServer(Properties.Settings.Default.DCNServerAddress, Convert.ToInt32(Properties.Settings.Default.DCNPortNumber));
             log.Info("Establishing DCN Connection");
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new About().ShowDialog(this);
         }
 
         private void SetMessageStatus(string s)

@@ -1,4 +1,5 @@
 using MDUserControls;
+using MessageDisplayClientWcf;
 using ServiceStack.Redis;
 using System;
 using System.Collections.Generic;

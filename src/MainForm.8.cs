@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
-using MonitorService;
-using Nevion.VideoRouter;
+using NevionVideoRouter;
 using System.IO;
 using MDUserControls;
-using ServiceStack.Common.Extensions;
+using MessageDisplayClientWcf;
 using ServiceStack.Redis;
 using ServiceStack.Text;
 
@@ -529,6 +528,8 @@ namespace MessageDisplay
                             BMItem4.Text = item.Value;
                     }
                 }
+                else
+                    redisKeyEmptyFlg = true;
             }
             else if (_currentSelectedButton.Text == "Order(s) of the Day 1-6")
             {
@@ -701,8 +702,6 @@ namespace MessageDisplay
                 else
                     redisKeyEmptyFlg = true;
             }
-            // The empty flag is never set for "Business Motion(s)". A missing hash there leaves
-            // the text boxes as they are and does not purge.
             if (redisKeyEmptyFlg == true)
             {
                 // A missing or empty hash blanks this panel's text boxes, so a load never leaves

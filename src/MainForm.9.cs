@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DALVOVIK.Framework;
+using Log = NCSMMA.Framework.Log;
 
 namespace MessageDisplay
 {

@@ -6,12 +6,10 @@ using BoschDCN;
 using System.Threading;
 using System.Drawing.Printing;
 using ServiceStack.Redis;
-using ServiceStack.Redis.Generic;
 using ServiceStack.Text;
 
 using MessageDisplay.Properties;
 using NevionVideoRouter;
-using MonitorService;
 using MDUserControls;
 using NCSMMA.Framework.Cryptography;
 using System.Runtime.Remoting.Channels;
@@ -196,6 +194,7 @@ namespace MessageDisplay
         private System.Windows.Forms.ToolStripMenuItem aboutTheSystemToolStripMenuItem;
         private System.Windows.Forms.TrackBar ScrollingSpeedTrackBar;
         private System.Windows.Forms.Button SetDisplayControlButton;
+        private System.Windows.Forms.Button ResetDisplayControlButton;
         private System.Windows.Forms.Panel PageDisplayGroupPanel;
         private System.Windows.Forms.ToolStrip MainToolStrip;
         private System.Windows.Forms.StatusStrip MainStatusStrip;
@@ -537,6 +536,8 @@ namespace MessageDisplay
         private System.Windows.Forms.Button DefaultPageStayTimerButton;
         private System.Windows.Forms.Button DefaultScrollingSpeedButton;
         private System.Windows.Forms.Button MsgButton_Send;
+        private System.Windows.Forms.Button MsgButton_Ack;
+        private System.Windows.Forms.Button MsgButton_Clear;
         private System.Windows.Forms.TextBox Msgbox;
         private System.Windows.Forms.ListBox MsgListBox;
         private MonitorUserControl monitorUserControl1;
@@ -553,6 +554,8 @@ namespace MessageDisplay
         private System.Windows.Forms.Label label45;
         private System.Windows.Forms.ComboBox ONLDisplayMode;
         private System.Windows.Forms.Button ONLProceedButton;
+        private System.Windows.Forms.Button ONLStopButton;
+        private System.Windows.Forms.Button ONLUpdateMDC;
         private System.Windows.Forms.Label label46;
         private System.Windows.Forms.Button ONLSkipButton;
         private System.Windows.Forms.Button ONLWaitingHeaderColorButton;

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MessageDisplay.Properties;
+using ExcelDataReader;
 
 
 namespace MessageDisplay {
@@ -125,6 +127,31 @@ namespace MessageDisplay {
             if (FmtFontType.SelectedItem != null) {
                 FmtPreviewLbl.Font = new Font(FmtFontType.SelectedItem.ToString(), (float)FmtFontSizeNumUpDwn.Value);
             } else {
+            }
+        }
+
+        /// <summary>
+        /// Reads the first sheet of the chosen workbook: in each row the first cell names a text
+        /// field as this dialog lists it, the second holds its text. Rows with no name are skipped.
+        /// </summary>
+        private void ImpOpenBtn_Click(object sender, EventArgs e) {
+            OpenFileDialog opf = new OpenFileDialog();
+            opf.Filter = "Excel Workbook (*.xls;*.xlsx)|*.xls;*.xlsx";
+            if (opf.ShowDialog() != DialogResult.OK) {
+                return;
+            }
+            pathTxt1.Text = opf.FileName;
+            xlMessages.Clear();
+            using (FileStream stream = File.OpenRead(opf.FileName))
+            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream)) {
+                while (reader.Read()) {
+                    string field = Convert.ToString(reader.GetValue(0));
+                    if (String.IsNullOrEmpty(field)) {
+                        continue;
+                    }
+                    string text = reader.FieldCount > 1 ? Convert.ToString(reader.GetValue(1)) : "";
+                    xlMessages[field.Trim()] = new Xlmessage { text = text };
+                }
             }
         }
 

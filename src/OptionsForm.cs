@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DALVOVIK.Framework.Log;
+using NCSMMA.Framework.Log;
 using MessageDisplayClientWcf;
 
 namespace MessageDisplay
@@ -157,18 +157,22 @@ namespace MessageDisplay
 
             if (ChatDisplayNameTextBox.Text == "") {
                 ShowValidationError("Chat Display Name cannot be empty.");
+                return;
             }
 
             if (PreviewDisplaySourcetextBox.Text == "") {
                 ShowValidationError("Preview Display Name cannot be empty.");
+                return;
             }
 
             if (PreviewDisplayChanneltextBox.Text == "") {
                 ShowValidationError("Preview Display Channel cannot be empty.");
+                return;
             }
 
             if (ChairmanNameText.Text == "") {
                 ShowValidationError("Chairman Name cannot be empty.");
+                return;
             }
 
             // The assignments change the in-memory settings before Save. If Save throws, the new
