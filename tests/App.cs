@@ -80,6 +80,27 @@ namespace MessageDisplay.Tests
             Run(() => ((Button)root.Controls.Find(name, true).Single()).PerformClick());
         }
 
+        /// <summary>Clicks a menu or tool strip item of the form, found by its name.</summary>
+        public static void Menu(Form form, string name)
+        {
+            Run(() => form.Controls.OfType<ToolStrip>().SelectMany(strip => Items(strip.Items)).Single(item => item.Name == name).PerformClick());
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripDropDownItem menu)
+                    foreach (ToolStripItem child in Items(menu.DropDownItems)) yield return child;
+            }
+        }
+
+        public static string Status(Form form, string name)
+        {
+            return Run(() => form.Controls.OfType<StatusStrip>().Single().Items[name].Text);
+        }
+
         public static void Type(Control root, string name, string text)
         {
             Run(() => root.Controls.Find(name, true).Single().Text = text);
@@ -170,7 +191,7 @@ namespace MessageDisplay.Tests
         public readonly MainForm Form;
         public readonly string[] StartMessages;
         public readonly string[] StartDisplay;
-        private readonly StreamWriter _dcn;
+        private StreamWriter _dcn;
 
         public App()
         {
@@ -187,12 +208,20 @@ namespace MessageDisplay.Tests
             Settings.Default.DCNPortNumber = ((IPEndPoint)DcnServer.LocalEndpoint).Port.ToString();
             Settings.Default.VotingResultSavePath = Path.Combine(Dir, "VotingResults");
             Settings.Default.RedisPort = "6380";
-            new RedisClient("127.0.0.1", 6380).FlushAll();
+            Redis.FlushAll();
 
             Form = Ui.Run(() => { MainForm form = new MainForm(); form.Show(); return form; });
-            _dcn = new StreamWriter(DcnServer.AcceptTcpClient().GetStream()) { AutoFlush = true };
+            AcceptDcn();
             StartMessages = Ui.TakeMessages();
             StartDisplay = Display.Take();
+        }
+
+        public static readonly RedisClient Redis = new RedisClient("127.0.0.1", 6380);
+
+        /// <summary>Takes the program's next connection to the DCN server.</summary>
+        public void AcceptDcn()
+        {
+            _dcn = new StreamWriter(DcnServer.AcceptTcpClient().GetStream()) { AutoFlush = true };
         }
 
         /// <summary>Plays the DCN server: one event line, fields split by a TAB.</summary>
