@@ -123,6 +123,11 @@ namespace MessageDisplay.Tests
             return null;
         }
 
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
         private static void AnswerDialogs()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
@@ -144,9 +149,9 @@ namespace MessageDisplay.Tests
                     }
                     else ((Button)Field(files, "cancelButton")).PerformClick();
                 }
-                else if (Field(form, "owner") is ColorDialog colors)
+                else if (Field(form, "owner") is CommonDialog)
                 {
-                    ((Button)Field(colors, "okButton")).PerformClick();
+                    Descendants(form).OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 }
             }
         }
@@ -169,9 +174,10 @@ namespace MessageDisplay.Tests
         {
             lock (_text)
             {
-                string[] lines = _text.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd('\r')).ToArray();
-                _text.Clear();
-                return lines;
+                string text = _text.ToString();
+                int complete = text.LastIndexOf('\n') + 1;
+                _text.Remove(0, complete);
+                return text.Substring(0, complete).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd('\r')).ToArray();
             }
         }
     }

@@ -116,7 +116,7 @@ namespace MessageDisplay.Tests
             Ui.Click(_form, "ONLSaveGroupingButton");
             Assert.Equal(new[] { "Groups settings save successfully!" }, Ui.TakeMessages());
             Assert.Equal(new[] { "Group 1|BRUNO HALE|", "Group 2|CLARA VOSS|ALMA FORDE|" }, Lines("OathNameList-Grouping.txt"));
-            Assert.Equal(new[] { "NOW TAKING THE OATH", "#000000", "PLEASE WAIT" }, Lines("OathHeader.txt").Take(3));
+            Assert.Equal(new[] { "NOW TAKING THE OATH", "Black", "PLEASE WAIT" }, Lines("OathHeader.txt").Take(3));
 
             Ui.Click(_form, "ONLDiscardButton");
             Assert.Equal(0, Ui.Run(() => Ui.Find<FlowLayoutPanel>(_form, "ONLGroupPanel").Controls.Count));

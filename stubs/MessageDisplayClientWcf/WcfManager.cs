@@ -37,7 +37,7 @@ namespace MessageDisplayClientWcf
         public static void StartVoteProcess(int seconds, string subject) { HeaderText = subject; Call("StartVoteProcess", seconds, subject); }
         public static void PauseVoteProcess() { Call("PauseVoteProcess"); }
         public static void ResumeVoteProcess() { Call("ResumeVoteProcess"); }
-        public static void SetVoteResult(string[] result) { Text = string.Join(Environment.NewLine, result); Call("SetVoteResult", result); }
+        public static void SetVoteResult(string[] result) { Text = string.Join(Environment.NewLine, result); Call("SetVoteResult", (object)result); }
         public static void SetOathNameList(string[] current, string[] next) { Text = string.Join(Environment.NewLine, current); Call("SetOathNameList", current, next); }
         public static void SetOathNameListMode(int mode) { Call("SetOathNameListMode", mode); }
         public static void SetOathTakingGroupHeader(string text) { HeaderText = text; Call("SetOathTakingGroupHeader", text); }
