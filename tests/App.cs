@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -210,7 +212,8 @@ namespace MessageDisplay.Tests
             Ui.Start();
 
             DcnServer.Start();
-            Settings.Default.Reset();
+            foreach (SettingsProperty setting in Settings.Default.Properties)
+                Settings.Default[setting.Name] = TypeDescriptor.GetConverter(setting.PropertyType).ConvertFromInvariantString((string)setting.DefaultValue);
             Settings.Default.DCNPortNumber = ((IPEndPoint)DcnServer.LocalEndpoint).Port.ToString();
             Settings.Default.VotingResultSavePath = Path.Combine(Dir, "VotingResults");
             Settings.Default.RedisPort = "6380";
