@@ -14,6 +14,8 @@ using MessageDisplay.Properties;
 using ServiceStack.Redis;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MessageDisplay.Tests
 {
     /// <summary>
@@ -30,6 +32,7 @@ namespace MessageDisplay.Tests
         /// <summary>Starts the UI thread; called once, before the program's first form.</summary>
         public static void Start()
         {
+            if (_marshal != null) return;
             var ready = new ManualResetEvent(false);
             var thread = new Thread(() =>
             {
@@ -139,8 +142,8 @@ namespace MessageDisplay.Tests
                 {
                     Messages.Add(text);
                     Button[] buttons = ((Button[])Field(form, "buttons")).Where(b => b != null).ToArray();
-                    DialogResult wanted = Answers.Count > 0 ? Answers.Dequeue() : buttons[0].DialogResult;
-                    buttons.First(b => b.DialogResult == wanted).PerformClick();
+                    string wanted = Answers.Count > 0 ? Answers.Dequeue().ToString() : buttons[0].Text;
+                    buttons.First(b => b.Text.Replace("&", "") == wanted.Replace("&", "")).PerformClick();
                 }
                 else if (Field(form, "owner") is FileDialog files)
                 {
@@ -187,6 +190,12 @@ namespace MessageDisplay.Tests
     [CollectionDefinition("App")]
     public class AppCollection : ICollectionFixture<App> { }
 
+    /// <summary>A console of its own for the tests that end it.</summary>
+    public class ExitApp : App { }
+
+    [CollectionDefinition("Exit")]
+    public class ExitCollection : ICollectionFixture<ExitApp> { }
+
     /// <summary>
     /// The program as Program starts it, in a working folder of its own, against the Redis server
     /// on loopback, with a listener playing the DCN server.
@@ -230,8 +239,11 @@ namespace MessageDisplay.Tests
         /// <summary>Takes the program's next connection to the DCN server.</summary>
         public void AcceptDcn()
         {
-            _dcn = new StreamWriter(DcnServer.AcceptTcpClient().GetStream()) { AutoFlush = true };
+            DcnPeer = DcnServer.AcceptTcpClient();
+            _dcn = new StreamWriter(DcnPeer.GetStream()) { AutoFlush = true };
         }
+
+        public TcpClient DcnPeer { get; private set; }
 
         /// <summary>Plays the DCN server: one event line, fields split by a TAB.</summary>
         public void Dcn(params string[] fields)
@@ -242,6 +254,7 @@ namespace MessageDisplay.Tests
         public void Dispose()
         {
             Ui.Run(() => Form.Close());
+            Ui.TakeMessages();
             DcnServer.Stop();
         }
     }

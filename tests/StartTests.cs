@@ -1,5 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
+using MessageDisplay.Properties;
 using Xunit;
 
 namespace MessageDisplay.Tests
@@ -9,7 +14,11 @@ namespace MessageDisplay.Tests
     {
         private readonly App _app;
 
-        public StartTests(App app) { _app = app; }
+        public StartTests(App app)
+        {
+            _app = app;
+            Ui.TakeMessages();
+        }
 
         [Fact]
         public void StartOpensTheWindowConnectedAndLoaded()
@@ -22,6 +31,63 @@ namespace MessageDisplay.Tests
             Assert.Equal("TAKING THE OATH", Ui.Find<TextBox>(_app.Form, "ONLOathHeaderTextbox").Text);
             Assert.Equal("Console 2", Ui.Run(() => Ui.Find<ComboBox>(_app.Form, "MsgChatSelectCB").SelectedItem));
             Assert.Equal(8, Ui.Run(() => Ui.Find<ComboBox>(_app.Form, "AllDisplayComboBox").Items.Count));
+        }
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Opens a second console as Program does, against the given DCN and Redis ports, then closes it.</summary>
+        private void WithSecondConsole(int dcnPort, int redisPort, Action use)
+        {
+            Settings.Default.DCNPortNumber = dcnPort.ToString();
+            Settings.Default.RedisPort = redisPort.ToString();
+            MainForm second = Ui.Run(() => { MainForm form = new MainForm(); form.Show(); return form; });
+            try
+            {
+                use();
+            }
+            finally
+            {
+                Ui.Run(() => second.Close());
+                Ui.TakeMessages();
+                Settings.Default.DCNPortNumber = ((IPEndPoint)_app.DcnServer.LocalEndpoint).Port.ToString();
+                Settings.Default.RedisPort = "6380";
+                MainForm.form = _app.Form;
+            }
+        }
+
+        [Fact]
+        public void EachMissingServiceIsReportedOnce()
+        {
+            int dcn = FreePort();
+            WithSecondConsole(dcn, FreePort(), () =>
+            {
+                string[] said = Ui.TakeMessages();
+                Assert.Equal(2, said.Length);
+                Assert.StartsWith("Unable to connect to the DCN Server at [127.0.0.1:" + dcn + "].", said[0]);
+                Assert.Equal("Cannot get all Key from Redis Server, please check Redis services is running. Content will not be save if you choose to proceed.", said[1]);
+            });
+        }
+
+        [Fact]
+        public void ADroppedDcnConnectionIsReported()
+        {
+            TcpListener dcn = new TcpListener(IPAddress.Loopback, 0);
+            dcn.Start();
+            WithSecondConsole(((IPEndPoint)dcn.LocalEndpoint).Port, 6380, () =>
+            {
+                dcn.AcceptTcpClient().Close();
+                var said = new List<string>();
+                for (int i = 0; i < 100 && said.Count == 0; i++) said.AddRange(Ui.TakeMessages());
+                Assert.StartsWith("The connection with the DCN server has been dropped due to the following reason: ", Assert.Single(said));
+            });
+            dcn.Stop();
         }
     }
 }
