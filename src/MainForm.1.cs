@@ -778,7 +778,7 @@ namespace MessageDisplay
             //
             this.Display1ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Display1ComboBox.FormattingEnabled = true;
-            this.Display1ComboBox.Location = new System.Drawing.Point(70, 88);
+            this.Display1ComboBox.Location = new System.Drawing.Point(64, 88);
             this.Display1ComboBox.Name = "Display1ComboBox";
             this.Display1ComboBox.Size = new System.Drawing.Size(100, 21);
             this.Display1ComboBox.TabIndex = 323;
@@ -786,7 +786,7 @@ namespace MessageDisplay
             // label52
             //
             this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(176, 91);
+            this.label52.Location = new System.Drawing.Point(172, 91);
             this.label52.Name = "label52";
             this.label52.TabIndex = 324;
             this.label52.Text = "Display 2";
@@ -795,9 +795,9 @@ namespace MessageDisplay
             //
             this.Display2ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Display2ComboBox.FormattingEnabled = true;
-            this.Display2ComboBox.Location = new System.Drawing.Point(238, 88);
+            this.Display2ComboBox.Location = new System.Drawing.Point(232, 88);
             this.Display2ComboBox.Name = "Display2ComboBox";
-            this.Display2ComboBox.Size = new System.Drawing.Size(100, 21);
+            this.Display2ComboBox.Size = new System.Drawing.Size(106, 21);
             this.Display2ComboBox.TabIndex = 325;
             //
             // label53
@@ -812,7 +812,7 @@ namespace MessageDisplay
             //
             this.Display3ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Display3ComboBox.FormattingEnabled = true;
-            this.Display3ComboBox.Location = new System.Drawing.Point(70, 114);
+            this.Display3ComboBox.Location = new System.Drawing.Point(64, 114);
             this.Display3ComboBox.Name = "Display3ComboBox";
             this.Display3ComboBox.Size = new System.Drawing.Size(100, 21);
             this.Display3ComboBox.TabIndex = 327;
@@ -820,7 +820,7 @@ namespace MessageDisplay
             // label54
             //
             this.label54.AutoSize = true;
-            this.label54.Location = new System.Drawing.Point(176, 117);
+            this.label54.Location = new System.Drawing.Point(172, 117);
             this.label54.Name = "label54";
             this.label54.TabIndex = 328;
             this.label54.Text = "Display 4";
@@ -829,9 +829,9 @@ namespace MessageDisplay
             //
             this.Display4ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Display4ComboBox.FormattingEnabled = true;
-            this.Display4ComboBox.Location = new System.Drawing.Point(238, 114);
+            this.Display4ComboBox.Location = new System.Drawing.Point(232, 114);
             this.Display4ComboBox.Name = "Display4ComboBox";
-            this.Display4ComboBox.Size = new System.Drawing.Size(100, 21);
+            this.Display4ComboBox.Size = new System.Drawing.Size(106, 21);
             this.Display4ComboBox.TabIndex = 329;
             //
             // label66

@@ -9,8 +9,6 @@ namespace MessageDisplay
         static void Main()
         {
             log4net.Config.XmlConfigurator.Configure();
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());
         }
     }

@@ -76,6 +76,31 @@ namespace MessageDisplay.Tests
         }
 
         [Fact]
+        public void ChannelNamesSplitAtTheirLastDashAndBadEntriesAreSkipped()
+        {
+            Settings.Default.InputChannels = "Camera-Left-3, Lectern 1, Desk-x,\n Camera-Left-5, Gallery-7";
+            Settings.Default.OutputChannelGroups = "North: Screen 1-0, Screen 2-1 # broken group # South: Screen 3-2";
+            TcpListener dcn = new TcpListener(IPAddress.Loopback, 0);
+            dcn.Start();
+            try
+            {
+                WithSecondConsole(((IPEndPoint)dcn.LocalEndpoint).Port, 6380, () =>
+                {
+                    MainForm second = Ui.Run(() => Application.OpenForms.OfType<MainForm>().Last());
+                    Assert.Equal(new[] { "Camera-Left", "Gallery" }, Ui.Run(() => Ui.Find<ComboBox>(second, "AllDisplayComboBox").Items.Cast<string>().ToArray()));
+                    Ui.Run(() => Ui.Find<RadioButton>(second, "DisplayControlGroupRadioButton").Checked = true);
+                    Assert.Equal(new[] { "North", "South" }, Ui.Run(() => Ui.Find<ComboBox>(second, "OutputDisplayComboBox").Items.Cast<string>().ToArray()));
+                });
+            }
+            finally
+            {
+                dcn.Stop();
+                Settings.Default.InputChannels = (string)Settings.Default.Properties["InputChannels"].DefaultValue;
+                Settings.Default.OutputChannelGroups = (string)Settings.Default.Properties["OutputChannelGroups"].DefaultValue;
+            }
+        }
+
+        [Fact]
         public void ADroppedDcnConnectionIsReported()
         {
             TcpListener dcn = new TcpListener(IPAddress.Loopback, 0);
