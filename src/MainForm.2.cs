@@ -207,7 +207,10 @@ namespace MessageDisplay
 
             try
             {
+            // The client that LoadFormat2Redis created on demand is released once it is replaced.
+            IRedisClient previous = redisClient;
             redisClient = new RedisClient(Properties.Settings.Default.RedisIPAddress, int.Parse(Properties.Settings.Default.RedisPort));
+            previous?.Dispose();
             log.Info("Connecting to Redis Server");
             res = true;
             }
@@ -366,9 +369,9 @@ namespace MessageDisplay
                     MsgChatSelectCB.Items.Add(chatServerPair[0]);
                 }
             }
-            // This throws if no chat server other than this console is configured, because index 0
-            // then does not exist.
-            MsgChatSelectCB.SelectedIndex = 0;
+            // With no chat server other than this console, nothing is listed or selected.
+            if (MsgChatSelectCB.Items.Count > 0)
+                MsgChatSelectCB.SelectedIndex = 0;
         }
         public void PopulateTextBoxFieldMap()
         {
@@ -693,6 +696,7 @@ namespace MessageDisplay
             catch (Exception ex)
             {
                 log.Error("Connection error while saving to redis.\n" + ex);               
+                MessageBox.Show("Cannot connect with Redis Server, please check Redis services is running. Content will not be save if you choose to proceed.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

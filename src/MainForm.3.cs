@@ -74,8 +74,10 @@ namespace MessageDisplay
                             // The line without the overflowing word is stored, and the next line
                             // starts with that word and no leading space. Only the first wrapped
                             // line starts with a space. A single word longer than 45 characters
-                            // stays on a line of its own, unbroken.
-                            list.Add(str3);
+                            // stays on a line of its own, unbroken; when it is the first word there
+                            // is no line before it to store.
+                            if (str3.Length > 0)
+                                list.Add(str3);
                             str = str5;
                         }
                     }
@@ -92,6 +94,9 @@ namespace MessageDisplay
                 this.SetMessageStatus("You got a new message! Please click \x2018Centred Single Line\x2019 tab to check.");
                 this._MsgTimer.Enabled = true;
                 this._MsgTimer.Interval = 5;
+                // One flash handler at a time, and none of the black one that a click left.
+                this._MsgTimer.Tick -= new EventHandler(this._MsgTimer_Tick);
+                this._MsgTimer.Tick -= new EventHandler(this._MsgTimer_Tick2);
                 this._MsgTimer.Tick += new EventHandler(this._MsgTimer_Tick);
                 this._MsgTimer.Start();
             }

@@ -735,7 +735,7 @@ namespace MessageDisplay
                                 "An error occurred while attempting to save the voting result at [" + outputPath + "]." +
                                 " " +
                                 "Message: " + ex.Message + Environment.NewLine + Environment.NewLine +
-                                "As a result the voting result is not saved to the destination path, a backup copy is saved in drive C.", "Error",
+                                (directoryRoot == "" ? "As a result the voting result is not saved." : "As a result the voting result is not saved to the destination path, a backup copy is saved in drive C."), "Error",
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 log.Error("An error occurred while attempting to save the voting result at [" + outputPath + "].");
                 _currentVotingResult = directoryRoot;

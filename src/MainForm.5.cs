@@ -554,9 +554,9 @@ namespace MessageDisplay
             else
             {
                 sHeader = sHeader.Replace("7-10", "").Replace("1-6", "");
+                // Outside "Others" the subject used by the vote report is the message text.
+                _currentSubject = sText;
             }
-            // The subject used by the vote report ends up as the message text in every branch.
-            _currentSubject = sText;     // need to set anyway
 
             // All display settings are sent before ShowScroll, so the screen shows the new text
             // with the settings that go with it.

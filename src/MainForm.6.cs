@@ -116,10 +116,10 @@ namespace MessageDisplay
             else
             {
                 // Outside the "Others" tab, the "7-10" and "1-6" markers are removed from the
-                // header before it is sent.
+                // header before it is sent, and the message text becomes the subject.
                 sHeader = sHeader.Replace("7-10", "").Replace("1-6", "");
+                _currentSubject = sText;
             }
-            _currentSubject = sText;
 
             WcfManager.SetDisplayMode(_currentDisplayMode);
             WcfManager.SetText(sText);
@@ -589,25 +589,12 @@ namespace MessageDisplay
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             log.Info("Form Closing via exit function under menu");
-            MyP2P.DisposeMe();
-            // The P2P connection and the monitor are torn down only if they were started.
-            if (InProgress == true)
-            {
-                MyP2P.DisConnectToRemote();
-                log.Info("P2P Connection closed");
-            }
-            if (Initialized == true)
-            {
-                monitorUserControl1.Dispose();
-                MonitorThread.Abort();
-                log.Info("Dispose thread");
-            }
-            _vm.DisconnectServer();
-            log.Info("DCN Connection closed");
-            // Application.Exit raises FormClosing. This flag stops that handler from logging the
-            // close as a click on the window's [X] button.
+            // Application.Exit raises FormClosing, which asks first and, on Yes, closes the chat,
+            // the monitor and the DCN connection. This flag stops that handler from logging the
+            // close as a click on the window's [X] button; after No it is cleared again.
             exitFlag = true;
             Application.Exit();
+            exitFlag = false;
         }
 
         private void fontAndFormatToolStripMenuItem_Click(object sender, EventArgs e)
@@ -628,7 +615,7 @@ namespace MessageDisplay
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // "No" is the default button, so pressing Enter by accident does not close the
-            // application. The question is also asked after the menu Exit.
+            // application. The question is also asked for the menu Exit.
             DialogResult dialogResult = MessageBox.Show("Restarting this program requires you to restart DCN Meeting too.\nAre you sure?", "Exit", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dialogResult == DialogResult.Yes)
             {
@@ -810,6 +797,9 @@ namespace MessageDisplay
                 _stringToPrint = _stringToPrint.Substring(charactersOnPage);
 
                 e.Graphics.DrawString(pageCount.ToString(), printFont, Brushes.Black, e.PageBounds.Width - 100, e.PageBounds.Height - 62);
+                printFont.Dispose();
+                headerFont.Dispose();
+                footerFont.Dispose();
                 // Setting HasMorePages makes the print document raise PrintPage again with the
                 // remaining text. Resetting pageCount to 1 on the last page means the next print
                 // job starts numbering from 1.

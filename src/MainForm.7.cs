@@ -26,8 +26,7 @@ namespace MessageDisplay
             // more send; a second failure leaves the error text in Msgbox.
             var chatServerTest = chatServers.Get(MsgChatSelectCB.SelectedItem.ToString());
             // A connection is opened only when none is marked in progress; a failed connect writes
-            // the error into Msgbox, so the empty checks below do not stop the send and that error
-            // text is sent as the message.
+            // the error into Msgbox and ends the send, so that error text is never sent.
             if (InProgress == false)  // open another connection.
             {
                 if(MyP2P.ConnectToRemote(chatServerTest) == true)
@@ -39,6 +38,7 @@ namespace MessageDisplay
                 {
                     Msgbox.Text = "Can not connect to another Server!";
                     InProgress = false;
+                    return;
                 }
             }
 
@@ -94,11 +94,12 @@ namespace MessageDisplay
                         combine_tmp2 = combine_tmp1;
                         combine_tmp1 = combine_tmp1 + ' ' + s;
                         // A single word longer than 45 characters still forms its own line,
-                        // because it is placed whole at the start of a line; the stored line
-                        // before it may be empty if it is the very first word.
+                        // because it is placed whole at the start of a line; when it is the very
+                        // first word there is no line before it to store.
                         if(combine_tmp1.Length>45)
                         {
-                            tmp_al.Add(combine_tmp2);
+                            if (combine_tmp2.Length > 0)
+                                tmp_al.Add(combine_tmp2);
                             combine_tmp1 = s;
 
                         }
@@ -171,7 +172,8 @@ namespace MessageDisplay
                             combine_tmp1 = combine_tmp1 + ' ' + s;
                             if (combine_tmp1.Length > 45)
                             {
-                                tmp_al.Add(combine_tmp2);
+                                if (combine_tmp2.Length > 0)
+                                    tmp_al.Add(combine_tmp2);
                                 combine_tmp1 = s;
 
                             }
@@ -236,8 +238,9 @@ namespace MessageDisplay
         {
             _MsgTimer.Enabled = true;
             _MsgTimer.Interval = 5;
-            // Each click adds one more handler to the same timer; handlers are never removed, so
-            // the flash handler keeps running alongside the black one.
+            // The flash handler is taken off and the black one is attached once.
+            _MsgTimer.Tick -= new System.EventHandler(this._MsgTimer_Tick);
+            _MsgTimer.Tick -= new System.EventHandler(this._MsgTimer_Tick2);
             _MsgTimer.Tick += new System.EventHandler(this._MsgTimer_Tick2);
             _MsgTimer.Start();
             MessageStatusLabel.ForeColor = System.Drawing.Color.Black;
@@ -728,17 +731,24 @@ namespace MessageDisplay
                 //set all the Group status in page 1, update status and names
                 CurrentONLGroup = this.ONLGroupPanel.Controls[0] as ONLGroup;
                 _currentONLIndex = 0;
-                // Leading skipped groups are marked Processed; if every group is skipped, the
-                // index runs past the end of the panel.
+                // Leading skipped groups are marked Processed; if every group is skipped, the run
+                // is complete at once.
                 while (CurrentONLGroup.GroupState == GroupSelectionState.Skipped
                     || CurrentONLGroup.GroupState == GroupSelectionState.SkippedSelected)
                 {
                     CurrentONLGroup.GroupState = GroupSelectionState.Processed;
                     _currentONLIndex++;
+                    if (_currentONLIndex == this.ONLGroupPanel.Controls.Count)
+                    {
+                        _isONLStarted = false;
+                        _isONLFinished = true;
+                        MessageBox.Show("Completed Oath Name List run!");
+                        return;
+                    }
                     CurrentONLGroup = this.ONLGroupPanel.Controls[_currentONLIndex] as ONLGroup;
                 }
                 CurrentONLGroup.GroupState = GroupSelectionState.InProgress;
-                if (this.ONLGroupPanel.Controls.Count > 1)
+                if (_currentONLIndex + 1 < this.ONLGroupPanel.Controls.Count)
                 {
                     NextONLGroup = this.ONLGroupPanel.Controls[_currentONLIndex + 1] as ONLGroup;
                     while (NextONLGroup.GroupState == GroupSelectionState.Skipped
@@ -757,6 +767,7 @@ namespace MessageDisplay
                     if (NextONLGroup != null)
                         NextONLGroup.GroupState = GroupSelectionState.Next;
                 }
+                else NextONLGroup = null;
             }
             else
             {
@@ -895,9 +906,9 @@ namespace MessageDisplay
                 if (forward)
                 {
                     if (next != null
-                        && SelectedONLGroup.GroupState != GroupSelectionState.InProgress
-                        && SelectedONLGroup.GroupState != GroupSelectionState.Next
-                        && SelectedONLGroup.GroupState != GroupSelectionState.Processed)
+                        && (next as ONLGroup).GroupState != GroupSelectionState.InProgress
+                        && (next as ONLGroup).GroupState != GroupSelectionState.Next
+                        && (next as ONLGroup).GroupState != GroupSelectionState.Processed)
                     {
                         // Two SetChildIndex calls swap the group with its neighbour, e.g.
                         // positions 2 and 3 become 3 and 2.
@@ -1085,9 +1096,10 @@ namespace MessageDisplay
                 MessageBox.Show("Please select a group by clicking on the group before hitting this button.");
                 return;
             }
-            // Groups that are InProgress, Next or Processed cannot be skipped.
+            // Groups that are InProgress, Next (selected or not) or Processed cannot be skipped.
             if (!(SelectedONLGroup.GroupState != GroupSelectionState.InProgress
                 && SelectedONLGroup.GroupState != GroupSelectionState.Next)
+                || SelectedONLGroup.GroupState == GroupSelectionState.NextSelected
                 || SelectedONLGroup.GroupState == GroupSelectionState.Processed)
             {
                 MessageBox.Show("Only Waitting Group can be skipped !");

@@ -16,15 +16,15 @@ namespace MessageDisplay
     {
         private void ONLSaveGroupingButton_Click(object sender, EventArgs e)
         {
-            // The success message appears before any file is written. Each save below swallows its
-            // own errors, so this message shows even when nothing was saved.
-            MessageBox.Show("Groups settings save successfully!");
+            // Each save below notes its failure, and one message at the end says whether all
+            // three files were saved.
+            bool saved = true;
 
             //Save Oath-Name List - User list
             try
             {
                 // The file is deleted before it is recreated. If the write then fails, the old
-                // list is already gone and the error is swallowed by the empty catch.
+                // list is already gone and the failure is reported at the end.
                 if (File.Exists("OathNameList-UserList.txt"))
                 {
                     File.Delete("OathNameList-UserList.txt");
@@ -39,6 +39,7 @@ namespace MessageDisplay
             }
             catch
             {
+                saved = false;
             }
 
             //Save Oath Header Txt
@@ -62,6 +63,7 @@ namespace MessageDisplay
             }
             catch
             {
+                saved = false;
             }
 
             //Save Oath-Name List - Grouping
@@ -81,8 +83,8 @@ namespace MessageDisplay
                     {
                         sw.Write("Group " + i + "|");
                         // A control in the panel that is not an ONLGroup gives null here. The next
-                        // line then throws, and the empty catch ends the grouping save partway
-                        // through the file.
+                        // line then throws, and the catch ends the grouping save partway through
+                        // the file.
                         ONLGroup currentGroup = this.ONLGroupPanel.Controls[i - 1] as ONLGroup;
                         for (int j = 0; j <= currentGroup.UserList.Items.Count - 1; j++)
                         {
@@ -94,7 +96,9 @@ namespace MessageDisplay
             }
             catch
             {
+                saved = false;
             }
+            MessageBox.Show(saved ? "Groups settings save successfully!" : "Groups settings could not be saved!");
         }
 
         //Discard Button onclick event
@@ -104,13 +108,12 @@ namespace MessageDisplay
             {
                 this._isONLStarted = false;
                 this._isONLFinished = false;
-                // Discarding resets the colours sent to the displays to white for the oath header
-                // and orange for the waiting header. The local waiting textbox is set to white, so
-                // it does not match the display.
+                // Discarding resets the colours, on the displays and in the header boxes, to white
+                // for the oath header and orange for the waiting header.
                 WcfManager.SetOathTakingHeaderColor(Color.White.ToArgb());
                 WcfManager.SetWaitingHeaderColor(Color.Orange.ToArgb());
                 this.ONLOathHeaderTextbox.ForeColor = Color.White;
-                this.ONLWaitingHeaderTextbox.ForeColor = Color.White;
+                this.ONLWaitingHeaderTextbox.ForeColor = Color.Orange;
                 //Restore Oath-Name List - User list
                 using (StreamReader sr = File.OpenText("OathNameList-UserList_backup.txt"))
                 {
@@ -170,10 +173,11 @@ namespace MessageDisplay
             colorDialog.AllowFullOpen = true;
             colorDialog.FullOpen = true;
             colorDialog.ShowHelp = true;
-            // The dialog always opens on black, not on the current colour. A Cancel result is not
-            // checked, so cancelling still applies and sends the dialog's colour.
+            // The dialog always opens on black, not on the current colour. Cancel leaves the
+            // colour as it was.
             colorDialog.Color = Color.Black;
-            colorDialog.ShowDialog();
+            if (colorDialog.ShowDialog() != DialogResult.OK)
+                return;
             this.ONLOathHeaderTextbox.ForeColor = colorDialog.Color;
             WcfManager.SetOathTakingHeaderColor(colorDialog.Color.ToArgb());
         }
@@ -185,10 +189,10 @@ namespace MessageDisplay
             colorDialog.AllowFullOpen = true;
             colorDialog.FullOpen = true;
             colorDialog.ShowHelp = true;
-            // Same as the oath header: Cancel is not checked, so the colour is sent whenever the
-            // dialog closes.
+            // Same as the oath header: the colour is applied and sent only after OK.
             colorDialog.Color = Color.Black;
-            colorDialog.ShowDialog();
+            if (colorDialog.ShowDialog() != DialogResult.OK)
+                return;
             this.ONLWaitingHeaderTextbox.ForeColor = colorDialog.Color;
             WcfManager.SetWaitingHeaderColor(colorDialog.Color.ToArgb());
         }
@@ -905,11 +909,10 @@ namespace MessageDisplay
             OItem4.Text = "";
             OItem4Header.Text = "";
 
-            // FlushAll empties every database on the Redis server, not only the one holding the
-            // panel hashes, so any other data kept on that server is lost as well. FlushDb after
-            // it then finds nothing left to remove.
-            redisClient.FlushAll();
-            redisClient.FlushDb();
+            // Only the panel hashes are removed; the formats, the routing and any other data kept
+            // on the Redis server stay.
+            foreach (string hashId in new[] { "CSLHashTable", "introGovtBill_1_HashTable", "introGovtBill_7_HashTable", "busMotionHashTable", "OOD_1_HashTable", "OOD_7_HashTable", "ATBHashTable", "motion_1_HashTable", "motion_7_HashTable", "ATMHashTable", "othersHashTable" })
+                redisClient.Hashes[hashId].Clear();
             redisClient.Save();
             MessageBox.Show("All panels contents purged.", "Information", MessageBoxButtons.OK);
         }
@@ -926,8 +929,10 @@ namespace MessageDisplay
                 // A RedisClient is created lazily in this library, so a server that is down
                 // usually shows up on the first command rather than here. Only a RedisException is
                 // caught. If the port setting is not an integer, int.Parse throws a
-                // FormatException, which escapes to the caller.
+                // FormatException, which escapes to the caller. The client it replaces is released.
+                IRedisClient previous = redisClient;
                 redisClient = new RedisClient(MessageDisplay.Properties.Settings.Default.RedisIPAddress, int.Parse(MessageDisplay.Properties.Settings.Default.RedisPort));
+                previous?.Dispose();
             }
             catch (RedisException)
             {

@@ -12,8 +12,9 @@ namespace MessageDisplay {
     public partial class OperationalSettingsForm : Form {
         private Dictionary<String, Xlmessage> xlMessages = new Dictionary<String, Xlmessage>();
         /// <summary>
-        /// This is the last background colour applied from this dialog. It is null until the first
-        /// Apply, so the first Apply always sends the background.
+        /// This is the last background colour applied from this dialog to the chosen field. It is
+        /// null until the first Apply after a field is chosen, so that Apply always sends the
+        /// background.
         /// </summary>
         private string _bkColor;
         private List<String> fontlist = new List<String>();
@@ -197,6 +198,7 @@ namespace MessageDisplay {
             // colour box, tile fixes the Header/Content choice, and size (below) turns on the size
             // box.
             OpSetting _tmp = MainForm.form.getOpSettingsFromMap(FmtSelectTxtFldCbox.SelectedItem.ToString());
+            _bkColor = null;
             if (_tmp != null) {
 
                 if (_tmp.background) {

@@ -100,8 +100,8 @@ namespace MessageDisplay
             int defaultScrollingSpeed = -1;
             if (int.TryParse(DefaultScrollingSpeedTextBox.Text, out defaultScrollingSpeed))
             {
-                // Values from 0 to 20 inclusive pass both range checks.
-                if (defaultScrollingSpeed < 0)
+                // Values from 1 to 20 inclusive pass both range checks.
+                if (defaultScrollingSpeed < 1)
                 {
                     ShowValidationError("Please enter a positive number for Default Scrolling Speed (1-20)");
                     return;
@@ -230,6 +230,7 @@ namespace MessageDisplay
             if (dialog.SelectedPath != "") {
                 VotingResultSavePath.Text = dialog.SelectedPath;
             }
+            dialog.Dispose();
         }
     }
 }

@@ -156,7 +156,8 @@ namespace MessageDisplay.Tests
                 }
                 else if (Field(form, "owner") is CommonDialog)
                 {
-                    Descendants(form).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    string wanted = Answers.Count > 0 ? Answers.Dequeue().ToString() : "OK";
+                    Descendants(form).OfType<Button>().First(b => b.Text == wanted).PerformClick();
                 }
             }
         }
@@ -235,6 +236,35 @@ namespace MessageDisplay.Tests
         }
 
         public static readonly RedisClient Redis = new RedisClient("127.0.0.1", 6380);
+
+        public static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Opens a second console as Program does, against the given DCN and Redis ports, then closes it.</summary>
+        public void WithSecondConsole(int dcnPort, int redisPort, Action<MainForm> use)
+        {
+            Settings.Default.DCNPortNumber = dcnPort.ToString();
+            Settings.Default.RedisPort = redisPort.ToString();
+            MainForm second = Ui.Run(() => { MainForm form = new MainForm(); form.Show(); return form; });
+            try
+            {
+                use(second);
+            }
+            finally
+            {
+                Ui.Run(() => second.Close());
+                Ui.TakeMessages();
+                Settings.Default.DCNPortNumber = ((IPEndPoint)DcnServer.LocalEndpoint).Port.ToString();
+                Settings.Default.RedisPort = "6380";
+                MainForm.form = Form;
+            }
+        }
 
         /// <summary>Takes the program's next connection to the DCN server.</summary>
         public void AcceptDcn()

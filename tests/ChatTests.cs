@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using MessageDisplay.Properties;
 using Xunit;
 
 namespace MessageDisplay.Tests
@@ -7,10 +8,12 @@ namespace MessageDisplay.Tests
     [Collection("App")]
     public class ChatTests
     {
+        private readonly App _app;
         private readonly MainForm _form;
 
         public ChatTests(App app)
         {
+            _app = app;
             _form = app.Form;
             Ui.TakeMessages();
         }
@@ -34,6 +37,27 @@ namespace MessageDisplay.Tests
             Ui.Click(_form, "MsgButton_Clear");
             Assert.Equal(new[] { "This will clear all displaying messages on the Text Box, are you sure?" }, Ui.TakeMessages());
             Assert.Equal(0, Ui.Run(() => Ui.Find<ListBox>(_form, "MsgListBox").Items.Count));
+        }
+
+        [Fact]
+        public void ASendToAConsoleThatCannotBeReachedIsReportedAndNothingIsSent()
+        {
+            Settings.Default.ChatSettings = "Console 1:127.0.0.1,Console 3:127.0.0.2";
+            try
+            {
+                _app.WithSecondConsole(App.FreePort(), 6380, second =>
+                {
+                    Ui.Click(second, "CentredSingleLineButton");
+                    Ui.Type(second, "Msgbox", "CHECK SCREEN");
+                    Ui.Click(second, "MsgButton_Send");
+                    Assert.Equal("Can not connect to another Server!", Ui.Find<TextBox>(second, "Msgbox").Text);
+                    Assert.Equal(0, Ui.Run(() => Ui.Find<ListBox>(second, "MsgListBox").Items.Count));
+                });
+            }
+            finally
+            {
+                Settings.Default.ChatSettings = (string)Settings.Default.Properties["ChatSettings"].DefaultValue;
+            }
         }
     }
 }

@@ -113,10 +113,20 @@ namespace MessageDisplay.Tests
             App.Display.Take();
             Ui.Click(_form, "ONLOathHeaderColorButton");
             Assert.Equal(new[] { "WcfManager.SetOathTakingHeaderColor(-16777216)" }, App.Display.Take());
+            Ui.Answers.Enqueue(DialogResult.Cancel);
+            Ui.Click(_form, "ONLWaitingHeaderColorButton");
+            Assert.Empty(App.Display.Take());
             Ui.Click(_form, "ONLSaveGroupingButton");
             Assert.Equal(new[] { "Groups settings save successfully!" }, Ui.TakeMessages());
             Assert.Equal(new[] { "Group 1|BRUNO HALE|", "Group 2|CLARA VOSS|ALMA FORDE|" }, Lines("OathNameList-Grouping.txt"));
             Assert.Equal(new[] { "NOW TAKING THE OATH", "Black", "PLEASE WAIT" }, Lines("OathHeader.txt").Take(3));
+
+            string grouping = Path.Combine(_app.Dir, "OathNameList-Grouping.txt");
+            File.Delete(grouping);
+            Directory.CreateDirectory(grouping);
+            Ui.Click(_form, "ONLSaveGroupingButton");
+            Directory.Delete(grouping);
+            Assert.Equal(new[] { "Groups settings could not be saved!" }, Ui.TakeMessages());
 
             Ui.Click(_form, "ONLDiscardButton");
             Assert.Equal(0, Ui.Run(() => Ui.Find<FlowLayoutPanel>(_form, "ONLGroupPanel").Controls.Count));
@@ -167,6 +177,34 @@ namespace MessageDisplay.Tests
             App.Display.Take();
             Ui.Click(_form, "BMItem3Static");
             Assert.Equal("WcfManager.SetDisplayMode(2)", App.Display.Take()[0]);
+        }
+
+        [Fact]
+        public void ARunStartsPastLeadingSkippedGroupsAndIsCompleteWhenAllAreSkipped()
+        {
+            Ui.Type(_form, "ONLOathHeaderTextbox", "TAKING THE OATH");
+            Ui.Type(_form, "ONLWaitingHeaderTextbox", "NEXT GROUP");
+            Ui.Click(_form, "ONLNewGroupButton");
+            Ui.Click(_form, "ONLNewGroupButton");
+            MoveToGroup(Group(0), "ALMA FORDE");
+            MoveToGroup(Group(1), "BRUNO HALE");
+            Pick(Group(0));
+            Ui.Click(_form, "ONLSkipButton");
+            App.Display.Take();
+            Ui.Click(_form, "ONLProceedButton");
+            Assert.Equal("WcfManager.SetOathNameList(BRUNO HALE,  )", App.Display.Take().Last());
+            Ui.Click(_form, "ONLProceedButton");
+            Assert.Equal(new[] { "Completed Oath Name List run!" }, Ui.TakeMessages());
+
+            Ui.Click(_form, "ONLDiscardButton");
+            Ui.Type(_form, "ONLOathHeaderTextbox", "TAKING THE OATH");
+            Ui.Type(_form, "ONLWaitingHeaderTextbox", "NEXT GROUP");
+            Ui.Click(_form, "ONLNewGroupButton");
+            Pick(Group(0));
+            Ui.Click(_form, "ONLSkipButton");
+            Ui.TakeMessages();
+            Ui.Click(_form, "ONLProceedButton");
+            Assert.Equal(new[] { "Completed Oath Name List run!" }, Ui.TakeMessages());
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,10 +32,11 @@ namespace MessageDisplay.Tests
             Ui.Menu(_form, "loadDatabaseToolStripMenuItem");
             Assert.Equal("FROM REDIS", Ui.Find<TextBox>(_form, "CSLItem4").Text);
 
+            App.Redis.SetRangeInHash("VideoOutputCurrentSettings", new Dictionary<string, string> { { "3", "2" } });
             Ui.Menu(_form, "clearDatabaseToolStripMenuItem");
             Assert.Equal(new[] { "All panels contents purged." }, Ui.TakeMessages());
             Assert.Equal("", Ui.Find<TextBox>(_form, "CSLItem4").Text);
-            Assert.Empty(App.Redis.GetAllKeys());
+            Assert.Equal(new[] { "VideoOutputCurrentSettings" }, App.Redis.GetAllKeys().Where(key => key != "formatHashTable"));
         }
 
         [Fact]

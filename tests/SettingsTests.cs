@@ -39,6 +39,9 @@ namespace MessageDisplay.Tests
             Ui.Type(options, "DefaultScrollingSpeedTextBox", "25");
             Ui.Click(options, "SaveButton");
             Assert.Equal(new[] { "Please enter a number lower or equal to 21 for Default Scrolling Speed (1-20)" }, Ui.TakeMessages());
+            Ui.Type(options, "DefaultScrollingSpeedTextBox", "0");
+            Ui.Click(options, "SaveButton");
+            Assert.Equal(new[] { "Please enter a positive number for Default Scrolling Speed (1-20)" }, Ui.TakeMessages());
 
             Ui.Type(options, "DefaultScrollingSpeedTextBox", "12");
             Ui.Type(options, "ChairmanNameText", "THE SPEAKER");
@@ -96,6 +99,19 @@ namespace MessageDisplay.Tests
             Ui.Click(format, "FmtApplyBtn");
             Assert.Equal(new[] { "Sucess!" }, Ui.TakeMessages());
             Assert.Equal("Red", App.Redis.GetAllEntriesFromHash("formatHashTable")["Order(s) of the Day 1-6 : 2:contentTextColor"]);
+
+            foreach (string field in new[] { "Order(s) of the Day 1-6 : 3", "Order(s) of the Day 1-6 : 4" })
+            {
+                Ui.Run(() =>
+                {
+                    Ui.Find<ComboBox>(format, "FmtSelectTxtFldCbox").SelectedItem = field;
+                    ComboBox background = Ui.Find<ComboBox>(format, "FmtBkgndColorCBox");
+                    background.SelectedIndex = background.FindStringExact("Navy");
+                });
+                Ui.Click(format, "FmtApplyBtn");
+                Assert.Equal(new[] { "Sucess!" }, Ui.TakeMessages());
+                Assert.Equal("Navy", App.Redis.GetAllEntriesFromHash("formatHashTable")[field + ":bkcolor"]);
+            }
 
             Ui.Run(() => format.Close());
             Ui.Click(_form, "OrderOfTheDay1Button");

@@ -33,40 +33,11 @@ namespace MessageDisplay.Tests
             Assert.Equal(8, Ui.Run(() => Ui.Find<ComboBox>(_app.Form, "AllDisplayComboBox").Items.Count));
         }
 
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        /// <summary>Opens a second console as Program does, against the given DCN and Redis ports, then closes it.</summary>
-        private void WithSecondConsole(int dcnPort, int redisPort, Action use)
-        {
-            Settings.Default.DCNPortNumber = dcnPort.ToString();
-            Settings.Default.RedisPort = redisPort.ToString();
-            MainForm second = Ui.Run(() => { MainForm form = new MainForm(); form.Show(); return form; });
-            try
-            {
-                use();
-            }
-            finally
-            {
-                Ui.Run(() => second.Close());
-                Ui.TakeMessages();
-                Settings.Default.DCNPortNumber = ((IPEndPoint)_app.DcnServer.LocalEndpoint).Port.ToString();
-                Settings.Default.RedisPort = "6380";
-                MainForm.form = _app.Form;
-            }
-        }
-
         [Fact]
         public void EachMissingServiceIsReportedOnce()
         {
-            int dcn = FreePort();
-            WithSecondConsole(dcn, FreePort(), () =>
+            int dcn = App.FreePort();
+            _app.WithSecondConsole(dcn, App.FreePort(), second =>
             {
                 string[] said = Ui.TakeMessages();
                 Assert.Equal(2, said.Length);
@@ -76,17 +47,19 @@ namespace MessageDisplay.Tests
         }
 
         [Fact]
-        public void ChannelNamesSplitAtTheirLastDashAndBadEntriesAreSkipped()
+        public void ChannelNamesSplitAtTheirLastDashBadEntriesAreSkippedAndALoneChatConsoleLoads()
         {
             Settings.Default.InputChannels = "Camera-Left-3, Lectern 1, Desk-x,\n Camera-Left-5, Gallery-7";
             Settings.Default.OutputChannelGroups = "North: Screen 1-0, Screen 2-1 # broken group # South: Screen 3-2";
+            Settings.Default.ChatSettings = "Console 1:127.0.0.1";
             TcpListener dcn = new TcpListener(IPAddress.Loopback, 0);
             dcn.Start();
             try
             {
-                WithSecondConsole(((IPEndPoint)dcn.LocalEndpoint).Port, 6380, () =>
+                _app.WithSecondConsole(((IPEndPoint)dcn.LocalEndpoint).Port, 6380, second =>
                 {
-                    MainForm second = Ui.Run(() => Application.OpenForms.OfType<MainForm>().Last());
+                    Assert.Empty(Ui.TakeMessages());
+                    Assert.Equal(0, Ui.Run(() => Ui.Find<ComboBox>(second, "MsgChatSelectCB").Items.Count));
                     Assert.Equal(new[] { "Camera-Left", "Gallery" }, Ui.Run(() => Ui.Find<ComboBox>(second, "AllDisplayComboBox").Items.Cast<string>().ToArray()));
                     Ui.Run(() => Ui.Find<RadioButton>(second, "DisplayControlGroupRadioButton").Checked = true);
                     Assert.Equal(new[] { "North", "South" }, Ui.Run(() => Ui.Find<ComboBox>(second, "OutputDisplayComboBox").Items.Cast<string>().ToArray()));
@@ -97,6 +70,7 @@ namespace MessageDisplay.Tests
                 dcn.Stop();
                 Settings.Default.InputChannels = (string)Settings.Default.Properties["InputChannels"].DefaultValue;
                 Settings.Default.OutputChannelGroups = (string)Settings.Default.Properties["OutputChannelGroups"].DefaultValue;
+                Settings.Default.ChatSettings = (string)Settings.Default.Properties["ChatSettings"].DefaultValue;
             }
         }
 
@@ -105,7 +79,7 @@ namespace MessageDisplay.Tests
         {
             TcpListener dcn = new TcpListener(IPAddress.Loopback, 0);
             dcn.Start();
-            WithSecondConsole(((IPEndPoint)dcn.LocalEndpoint).Port, 6380, () =>
+            _app.WithSecondConsole(((IPEndPoint)dcn.LocalEndpoint).Port, 6380, second =>
             {
                 dcn.AcceptTcpClient().Close();
                 var said = new List<string>();
