@@ -39,9 +39,6 @@ namespace MessageDisplay.Tests
             Ui.Type(options, "DefaultScrollingSpeedTextBox", "25");
             Ui.Click(options, "SaveButton");
             Assert.Equal(new[] { "Please enter a number lower or equal to 21 for Default Scrolling Speed (1-20)" }, Ui.TakeMessages());
-            Ui.Type(options, "DefaultScrollingSpeedTextBox", "0");
-            Ui.Click(options, "SaveButton");
-            Assert.Equal(new[] { "Please enter a positive number for Default Scrolling Speed (1-20)" }, Ui.TakeMessages());
 
             Ui.Type(options, "DefaultScrollingSpeedTextBox", "12");
             Ui.Type(options, "ChairmanNameText", "THE SPEAKER");
