@@ -6,8 +6,8 @@ namespace MessageDisplay
     public partial class MainForm : Form
     {
         /// <summary>
-        /// Required method for Designer support. The layout is split over InitializeComponentPart1
-        /// to InitializeComponentPart5, which run in that order.
+        /// Required method for Designer support. It creates the controls, then lays them out in the
+        /// five methods called at its end, in that order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -473,14 +473,14 @@ namespace MessageDisplay
             this.VotingResultsPanel.SuspendLayout();
             this.OthersPanel.SuspendLayout();
             this.SuspendLayout();
-            this.InitializeComponentPart1();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeDisplayControlsAndMenus();
+            this.InitializeMessageAndOathPanels();
+            this.InitializeBillAndOrderPanels();
+            this.InitializeMotionPanels();
+            this.InitializeResultAndOtherPanels();
         }
 
-        private void InitializeComponentPart1()
+        private void InitializeDisplayControlsAndMenus()
         {
             //
             // DisplayPreviewGroup
@@ -1309,7 +1309,7 @@ namespace MessageDisplay
             this.OthersButton.Click += new System.EventHandler(this.ButtonGroupToggle);
         }
 
-        private void InitializeComponentPart2()
+        private void InitializeMessageAndOathPanels()
         {
             //
             // CentredSingleLinePanel

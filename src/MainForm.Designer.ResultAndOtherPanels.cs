@@ -9,7 +9,7 @@ namespace MessageDisplay
 		/// <summary>
 		/// Resumes layout and ends initialization, so call it after every other setup part.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeResultAndOtherPanels()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			

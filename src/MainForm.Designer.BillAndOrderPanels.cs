@@ -4,7 +4,7 @@ namespace MessageDisplay
 {
     public partial class MainForm : Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeBillAndOrderPanels()
         {
             this.IOGBItem6.Font = new System.Drawing.Font("Consolas", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IOGBItem6.Location = new System.Drawing.Point(345, 283);

@@ -9,7 +9,7 @@ namespace MessageDisplay
         /// <summary>
         /// Every item box calls savePanelContent on each change; all panels share one position.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeMotionPanels()
         {
             this.OOTDItem10Clear.Text = "Clear";
             this.OOTDItem10Clear.UseVisualStyleBackColor = true;
