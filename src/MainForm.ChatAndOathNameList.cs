@@ -24,12 +24,12 @@ namespace MessageDisplay
         {
             // The send path runs twice: the first SendMsg failing triggers one reconnect and one
             // more send; a second failure leaves the error text in Msgbox.
-            var chatServerTest = chatServers.Get(MsgChatSelectCB.SelectedItem.ToString());
+            var chatServerAddress = chatServers.Get(MsgChatSelectCB.SelectedItem.ToString());
             // A connection is opened only when none is marked in progress; a failed connect writes
             // the error into Msgbox and ends the send, so that error text is never sent.
             if (InProgress == false)  // open another connection.
             {
-                if(MyP2P.ConnectToRemote(chatServerTest) == true)
+                if(MyP2P.ConnectToRemote(chatServerAddress) == true)
                 {//try to connect, connect will also create a LAN connection.
                    
                     InProgress = true;
@@ -56,28 +56,28 @@ namespace MessageDisplay
 
             if(MyP2P.SendMsg(msg_tmp)== true)//try if connect is alive
             {
-                // cnt_msg counts only word characters, not the spaces between words, so a line
+                // letterCount counts only word characters, not the spaces between words, so a line
                 // whose total with spaces is above 45 can still take the single-line branch.
-                int cnt_msg = 0;
+                int letterCount = 0;
                 // Splitting on single spaces keeps empty strings for repeated spaces, and they are
                 // joined back as extra spaces.
-                string[] a = msg_tmp.Split(' ');
-                ArrayList tmp_al = new ArrayList();
-                string combine_tmp1 = "";
-                string combine_tmp2 = "";
-                foreach (string s in a)
+                string[] words = msg_tmp.Split(' ');
+                ArrayList lines = new ArrayList();
+                string line = "";
+                string previousLine = "";
+                foreach (string word in words)
                 {
-                    cnt_msg += s.Length;
+                    letterCount += word.Length;
                     // Every word is prefixed with a space, so the single-line result always starts
                     // with a space.
-                    combine_tmp1 = combine_tmp1 + ' ' + s;
+                    line = line + ' ' + word;
                     
                 }
                 // Messages whose words total 45 characters or fewer go into the list as one line
                 // at the top.
-                if (cnt_msg <= 45)
+                if (letterCount <= 45)
                 {
-                    this.MsgListBox.Items.Insert(0, combine_tmp1);
+                    this.MsgListBox.Items.Insert(0, line);
                     
                 }
                 else
@@ -85,30 +85,30 @@ namespace MessageDisplay
                     // Wrap pass: words are added until the line passes 45 characters, then the
                     // line before the last word is stored and the overflowing word starts the next
                     // line.
-                    combine_tmp1 = "";
-                    foreach (string s in a)
+                    line = "";
+                    foreach (string word in words)
                     {
-                        // cnt_msg is not read after this point, so adding to it here has no effect
+                        // letterCount is not read after this point, so adding to it here has no effect
                         // on wrapping.
-                        cnt_msg += s.Length;
-                        combine_tmp2 = combine_tmp1;
-                        combine_tmp1 = combine_tmp1 + ' ' + s;
+                        letterCount += word.Length;
+                        previousLine = line;
+                        line = line + ' ' + word;
                         // A single word longer than 45 characters still forms its own line,
                         // because it is placed whole at the start of a line; when it is the very
                         // first word there is no line before it to store.
-                        if(combine_tmp1.Length>45)
+                        if(line.Length>45)
                         {
-                            if (combine_tmp2.Length > 0)
-                                tmp_al.Add(combine_tmp2);
-                            combine_tmp1 = s;
+                            if (previousLine.Length > 0)
+                                lines.Add(previousLine);
+                            line = word;
 
                         }
                     }
                     // Stores the last partial line; for the trailing empty word it can be an empty
                     // string only if nothing else was left.
-                    if (combine_tmp1.Length>0)
+                    if (line.Length>0)
                     {
-                        tmp_al.Add(combine_tmp1);
+                        lines.Add(line);
                        
                          
                     }
@@ -117,9 +117,9 @@ namespace MessageDisplay
 
                 // Inserting at index 0 from last to first keeps the wrapped lines in reading
                 // order, with the newest message above older ones.
-                for (int i = tmp_al.Count - 1; i >= 0; i--)
+                for (int i = lines.Count - 1; i >= 0; i--)
                 {
-                    this.MsgListBox.Items.Insert(0, tmp_al[i]);
+                    this.MsgListBox.Items.Insert(0, lines[i]);
                 }
                    
                 this.Msgbox.Clear();
@@ -132,7 +132,7 @@ namespace MessageDisplay
             {
                 // Second attempt after the first send failed: reconnect regardless of InProgress,
                 // then retry once with the same text.
-                if (MyP2P.ConnectToRemote(chatServerTest) == true)
+                if (MyP2P.ConnectToRemote(chatServerAddress) == true)
                 {//try to connect, connect will also create a LAN connection.
 
                     InProgress = true;
@@ -146,50 +146,50 @@ namespace MessageDisplay
                 {
                     // Same display wrapping as the first successful send: single line when word
                     // characters total 45 or less, otherwise lines of about 45 characters.
-                    int cnt_msg = 0;
-                    string[] a = msg_tmp.Split(' ');
-                    ArrayList tmp_al = new ArrayList();
-                    string combine_tmp1 = "";
-                    string combine_tmp2 = "";
-                    foreach (string s in a)
+                    int letterCount = 0;
+                    string[] words = msg_tmp.Split(' ');
+                    ArrayList lines = new ArrayList();
+                    string line = "";
+                    string previousLine = "";
+                    foreach (string word in words)
                     {
-                        cnt_msg += s.Length;
-                        combine_tmp1 = combine_tmp1 + ' ' + s;
+                        letterCount += word.Length;
+                        line = line + ' ' + word;
 
                     }
-                    if (cnt_msg <= 45)
+                    if (letterCount <= 45)
                     {
-                        this.MsgListBox.Items.Insert(0, combine_tmp1);
+                        this.MsgListBox.Items.Insert(0, line);
 
                     }
                     else
                     {
-                        combine_tmp1 = "";
-                        foreach (string s in a)
+                        line = "";
+                        foreach (string word in words)
                         {
-                            cnt_msg += s.Length;
-                            combine_tmp2 = combine_tmp1;
-                            combine_tmp1 = combine_tmp1 + ' ' + s;
-                            if (combine_tmp1.Length > 45)
+                            letterCount += word.Length;
+                            previousLine = line;
+                            line = line + ' ' + word;
+                            if (line.Length > 45)
                             {
-                                if (combine_tmp2.Length > 0)
-                                    tmp_al.Add(combine_tmp2);
-                                combine_tmp1 = s;
+                                if (previousLine.Length > 0)
+                                    lines.Add(previousLine);
+                                line = word;
 
                             }
                         }
-                        if (combine_tmp1.Length > 0)
+                        if (line.Length > 0)
                         {
-                            tmp_al.Add(combine_tmp1);
+                            lines.Add(line);
 
 
                         }
 
                     }
 
-                    for (int i = tmp_al.Count - 1; i >= 0; i--)
+                    for (int i = lines.Count - 1; i >= 0; i--)
                     {
-                        this.MsgListBox.Items.Insert(0, tmp_al[i]);
+                        this.MsgListBox.Items.Insert(0, lines[i]);
                     }
 
                     this.Msgbox.Clear();
@@ -211,18 +211,18 @@ namespace MessageDisplay
         
         /// <summary>
         /// Flashes the status label in red: the red value runs 255 down to 1, then 1 up to 255, as
-        /// A steps by 2 from 0 to 510.
+        /// flashStep steps by 2 from 0 to 510.
         /// </summary>
         void _MsgTimer_Tick(object sender, EventArgs e)
         {
-            MessageStatusLabel.ForeColor = System.Drawing.Color.FromArgb(Math.Abs(A - 255), 0, 0);
-            A += 2;
-            // 2 to the ninth is 512; A is always even, so it resets after reaching 512, when the
+            MessageStatusLabel.ForeColor = System.Drawing.Color.FromArgb(Math.Abs(flashStep - 255), 0, 0);
+            flashStep += 2;
+            // 2 to the ninth is 512; flashStep is always even, so it resets after reaching 512, when the
             // red value would be 257 and outside the colour range; the value 512 itself is never
             // drawn because the reset happens right after the check.
-            if (A == 2 * 2 * 2 * 2 * 2 * 2 * 2 * 2 * 2)
+            if (flashStep == 2 * 2 * 2 * 2 * 2 * 2 * 2 * 2 * 2)
             {
-                A = 0;
+                flashStep = 0;
             }
         }
         void _MsgTimer_Tick2(object sender, EventArgs e)
@@ -414,11 +414,11 @@ namespace MessageDisplay
         /// </summary>
         private ONLGroup GenerateNewONLGroup()
         {
-            ONLGroup ret = new ONLGroup();
-            ret.GroupSelected += new EventHandler<EventArgs>(ret_GroupSelected);
-            ret.GroupState = GroupSelectionState.Idle;
-            ret.GroupName = "Group " + (this.ONLGroupPanel.Controls.Count + 1).ToString();
-            return ret;
+            ONLGroup group = new ONLGroup();
+            group.GroupSelected += new EventHandler<EventArgs>(ONLGroup_GroupSelected);
+            group.GroupState = GroupSelectionState.Idle;
+            group.GroupName = "Group " + (this.ONLGroupPanel.Controls.Count + 1).ToString();
+            return group;
         }
 
         /// <summary>
@@ -426,14 +426,14 @@ namespace MessageDisplay
         /// skipped groups can be selected for resuming, and Processed or InProgress groups are
         /// refused.
         /// </summary>
-        private void ret_GroupSelected(object sender, EventArgs e)
+        private void ONLGroup_GroupSelected(object sender, EventArgs e)
         {
             //update Group state show and skip button
             ONLSkipButton.Text = "Skip Selected Group";
 
-            ONLGroup ret = sender as ONLGroup;
-            if (ret.GroupState == GroupSelectionState.Idle 
-                || ret.GroupState == GroupSelectionState.Next)
+            ONLGroup clicked = sender as ONLGroup;
+            if (clicked.GroupState == GroupSelectionState.Idle 
+                || clicked.GroupState == GroupSelectionState.Next)
             {
                 foreach (object o in this.ONLGroupPanel.Controls)//set all others to Idle state.
                 {
@@ -463,22 +463,22 @@ namespace MessageDisplay
                             group.GroupState = GroupSelectionState.Next;
                             break;
                     }
-                    if (group != ret) //Deselect all others in the list.
+                    if (group != clicked) //Deselect all others in the list.
                     {
                         group.UserList.SelectedItems.Clear();
                     }
                 }
                 // A Next group keeps its Next meaning while selected by becoming NextSelected.
-                if (ret.GroupState == GroupSelectionState.Idle)
-                    ret.GroupState = GroupSelectionState.Selected;
+                if (clicked.GroupState == GroupSelectionState.Idle)
+                    clicked.GroupState = GroupSelectionState.Selected;
                 else
-                    ret.GroupState = GroupSelectionState.NextSelected;
-                SelectedONLGroup = ret;
+                    clicked.GroupState = GroupSelectionState.NextSelected;
+                SelectedONLGroup = clicked;
             }
             else
             {
-                if (ret.GroupState == GroupSelectionState.Skipped 
-                    || ret.GroupState == GroupSelectionState.SkippedSelected)
+                if (clicked.GroupState == GroupSelectionState.Skipped 
+                    || clicked.GroupState == GroupSelectionState.SkippedSelected)
                 {
                     ONLSkipButton.Text = "Resume Skipped Group";
                     foreach (object o in this.ONLGroupPanel.Controls)//set all others to Idle state.
@@ -507,18 +507,18 @@ namespace MessageDisplay
                                 group.GroupState = GroupSelectionState.Next;
                                 break;
                         }
-                        if (group != ret) //Deselect all others in the list.
+                        if (group != clicked) //Deselect all others in the list.
                         {
                             group.UserList.SelectedItems.Clear();
                         }
                     }
-                    ret.GroupState = GroupSelectionState.SkippedSelected;
-                    SelectedONLGroup = ret;
+                    clicked.GroupState = GroupSelectionState.SkippedSelected;
+                    SelectedONLGroup = clicked;
                 }
                 // Refused groups do not change SelectedONLGroup, which may still point at the
                 // previously chosen group.
-                if (ret.GroupState == GroupSelectionState.Processed
-                    || ret.GroupState == GroupSelectionState.InProgress)
+                if (clicked.GroupState == GroupSelectionState.Processed
+                    || clicked.GroupState == GroupSelectionState.InProgress)
                 {
                     MessageBox.Show("Processed and InProcess Group can not be selected!");
                     foreach (object o in this.ONLGroupPanel.Controls)

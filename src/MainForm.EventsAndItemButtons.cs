@@ -24,71 +24,71 @@ namespace MessageDisplay
     {
         private void MyP2P_OnMsgListened()
         {
-            // TrimEnd with an empty char array trims trailing white space. An all-space message
-            // becomes empty and is skipped below.
-            string str4 = MyP2P.MsgLisened.TrimEnd(new char[0]);
-            log.Info("receieved:" + str4);
+            // TrimEnd trims trailing white space. An all-space message becomes empty and is skipped
+            // below.
+            string received = MyP2P.MsgLisened.TrimEnd();
+            log.Info("receieved:" + received);
             monitorUserControl1.UpdateDisplay();
 
-            string str = "";
-            if (str4 != string.Empty)
+            string line = "";
+            if (received != string.Empty)
             {
-                int num = 0;
+                int letterCount = 0;
                 // Splitting on single spaces keeps empty entries for repeated spaces. Each empty
                 // entry still adds a separator to the rebuilt text, so runs of spaces survive.
-                string[] strArray = str4.Split(new char[] { ' ' });
-                ArrayList list = new ArrayList();
-                string str3 = "";
-                foreach (string str5 in strArray)
+                string[] words = received.Split(' ');
+                ArrayList lines = new ArrayList();
+                string previousLine = "";
+                foreach (string word in words)
                 {
                     // Only word characters are counted, not separators. For "MOTION IS CARRIED",
-                    // num is 6 + 2 + 7 = 15.
-                    num += str5.Length;
+                    // letterCount is 6 + 2 + 7 = 15.
+                    letterCount += word.Length;
                     // Each word is prefixed with a space, so the rebuilt line always starts with a
                     // space. For example, "A B" becomes " A B".
-                    str = str + " " + str5;
+                    line = line + " " + word;
                 }
-                // 0x2d is 45. The check is on word characters only, so a message with 45 letters
+                // The check is on word characters only, so a message with 45 letters
                 // plus its spaces still goes in as one line, even though it is longer than 45
                 // characters.
-                if (num <= 0x2d)
+                if (letterCount <= 45)
                 {
-                    // The short message goes on top as a single entry. The list stays empty, so
+                    // The short message goes on top as a single entry. The lines list stays empty, so
                     // the reverse-insert loop below adds nothing.
-                    this.MsgListBox.Items.Insert(0, str);
+                    this.MsgListBox.Items.Insert(0, line);
                 }
                 else
                 {
                     // This is a greedy word wrap. A line is closed as soon as adding the next word
                     // would push it past 45 characters, counting spaces and the leading space.
-                    str = "";
-                    foreach (string str5 in strArray)
+                    line = "";
+                    foreach (string word in words)
                     {
-                        num += str5.Length;
+                        letterCount += word.Length;
                         // The line as it was before this word is kept, so it can be pushed if the
                         // word overflows.
-                        str3 = str;
-                        str = str + " " + str5;
-                        if (str.Length > 0x2d)
+                        previousLine = line;
+                        line = line + " " + word;
+                        if (line.Length > 45)
                         {
                             // The line without the overflowing word is stored, and the next line
                             // starts with that word and no leading space. Only the first wrapped
                             // line starts with a space. A single word longer than 45 characters
                             // stays on a line of its own, unbroken; when it is the first word there
                             // is no line before it to store.
-                            if (str3.Length > 0)
-                                list.Add(str3);
-                            str = str5;
+                            if (previousLine.Length > 0)
+                                lines.Add(previousLine);
+                            line = word;
                         }
                     }
                     // The last partial line is always added, even if it is only one word.
-                    list.Add(str);
+                    lines.Add(line);
                 }
                 // Lines are inserted at index 0 in reverse, so the first wrapped line ends up
                 // topmost and the lines read in order above any older messages.
-                for (int i = list.Count - 1; i >= 0; i--)
+                for (int i = lines.Count - 1; i >= 0; i--)
                 {
-                    this.MsgListBox.Items.Insert(0, list[i]);
+                    this.MsgListBox.Items.Insert(0, lines[i]);
                 }
                 // The status text is set only for non-empty messages.
                 this.SetMessageStatus("You got a new message! Please click \x2018Centred Single Line\x2019 tab to check.");

@@ -153,7 +153,7 @@ namespace MessageDisplay
         /// Null until a thread is created, so any code that uses it must check for null first.
         /// </summary>
         private Thread MonitorThread = null;
-        private int A = 0;
+        private int flashStep = 0;
 
         /// <summary>
         /// Designer-created container. Components added to it are disposed along with it, so it
