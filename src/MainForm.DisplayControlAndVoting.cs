@@ -611,7 +611,7 @@ namespace MessageDisplay
             //------------------------------- Group ------------------------------------//
 
 
-            Save2Redis(hIdOutputChannel, videoOuputValue);
+            Save2Redis(hIdOutputChannel, videoOutputValue);
 
             // The full map is saved to Redis first and the whole currentValue array is then sent
             // to the router, not just the outputs changed here.
@@ -621,7 +621,7 @@ namespace MessageDisplay
         /// <summary>
         /// Writes one input to every output from start to end inclusive, so setVideoOutput(4, 4, x)
         /// touches only output 4, and a start above end writes nothing. Both currentValue and the
-        /// string map videoOuputValue get the same value, keyed by the output number as text.
+        /// string map videoOutputValue get the same value, keyed by the output number as text.
         /// </summary>
         private void setVideoOutput(int start, int end, int selectedIndex)
         {
@@ -632,15 +632,15 @@ namespace MessageDisplay
                 string key = index.ToString();
                 string value = selectedIndex.ToString();
 
-                if (videoOuputValue.ContainsKey(key))
+                if (videoOutputValue.ContainsKey(key))
                 {
-                    videoOuputValue[key] = value;
+                    videoOutputValue[key] = value;
                 }
                 else
                 {
                     // The map keeps one entry per output number, so it is created on the first
                     // write and overwritten after that.
-                    videoOuputValue.Add(key, value);
+                    videoOutputValue.Add(key, value);
                 }
             }
         }

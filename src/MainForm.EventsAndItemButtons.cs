@@ -26,7 +26,7 @@ namespace MessageDisplay
         {
             // TrimEnd trims trailing white space. An all-space message becomes empty and is skipped
             // below.
-            string received = MyP2P.MsgLisened.TrimEnd();
+            string received = MyP2P.MsgListened.TrimEnd();
             log.Info("receieved:" + received);
             monitorUserControl1.UpdateDisplay();
 

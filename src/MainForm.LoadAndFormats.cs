@@ -190,12 +190,12 @@ namespace MessageDisplay
 
             _footer4print = "";
 
-            // Fills the oath user list first; LoadTexBoxes later moves names out of ONLUserList,
+            // Fills the oath user list first; LoadTextBoxes later moves names out of ONLUserList,
             // so that list must already be populated.
             PrepareOathNameList();
 
             ONLDisplayMode.SelectedIndex = 0;
-            // TextBoxMap must exist before stored panel content is loaded, because LoadTexBoxes
+            // TextBoxMap must exist before stored panel content is loaded, because LoadTextBoxes
             // looks every key up in it.
             PopulateTextBoxFieldMap();
 
@@ -332,10 +332,10 @@ namespace MessageDisplay
                 var videoRoutingStr = redisClient.GetAllEntriesFromHash(hIdOutputChannel);
                 if (!videoRoutingStr.IsNullOrEmpty())
                 {
-                    videoOuputValue = videoRoutingStr;
+                    videoOutputValue = videoRoutingStr;
                     for (int i = 0; i < numOfChannel; ++i)
                     {
-                        currentValue[i] = short.Parse(videoOuputValue["" + i]);
+                        currentValue[i] = short.Parse(videoOutputValue["" + i]);
                     }
                 }
                 else
@@ -377,7 +377,7 @@ namespace MessageDisplay
         {
             TextBoxMap = new Dictionary<string, object>();
             // The first three Centred Single Line entries hold strings instead of controls, so
-            // LoadTexBoxes fails the TextBox type check for them and reports them as not in the
+            // LoadTextBoxes fails the TextBox type check for them and reports them as not in the
             // list.
             TextBoxMap["Centred Single Line : 1"] = new OpSetting("CSLItem1","Content",true,true);
             TextBoxMap["Centred Single Line : 2"] = new OpSetting("CSLItem2", "Content", true, true);
@@ -446,7 +446,7 @@ namespace MessageDisplay
             TextBoxMap["Others : 3"] = new OpSetting(OItem3, null, true, true);
             TextBoxMap["Others : 4"] = new OpSetting(OItem4, null, true, true);
 
-            // The Oaths entries hold group names rather than controls; LoadTexBoxes recognises
+            // The Oaths entries hold group names rather than controls; LoadTextBoxes recognises
             // them by key text and rebuilds the groups instead of filling text boxes.
             TextBoxMap["Voting Result : 1"] = new OpSetting(VotingResultTextBox, null, false, false);
 
@@ -550,7 +550,7 @@ namespace MessageDisplay
         public static void SetXmlMessages(Dictionary<string, Xlmessage> xlMessages)
         {
             form.xlMessages = xlMessages;
-            form.LoadTexBoxes();
+            form.LoadTextBoxes();
             form.saveAllPanelContent(null, null);
         }
 
@@ -579,7 +579,7 @@ namespace MessageDisplay
             }
             return opSetting;
         }
-        private void LoadTexBoxes()
+        private void LoadTextBoxes()
         {
             // Only the first Oaths entry clears the existing groups; later entries in the same
             // import add to them, so one import can build several groups.

@@ -953,13 +953,13 @@ namespace MessageDisplay
             for (int i = 0; i < numOfChannel; i++)
             {
                 currentValue[i] = 0;
-                videoOuputValue[i.ToString()] = "" + 0;
+                videoOutputValue[i.ToString()] = "" + 0;
             }
 
             // Update value to Redis
-            Save2Redis(hIdOutputChannel, videoOuputValue);
+            Save2Redis(hIdOutputChannel, videoOutputValue);
 
-            // Set both input and ouput
+            // Set both input and output
             setVideoHubValues(currentValue);
         }
     }

@@ -117,7 +117,7 @@ namespace MessageDisplay
         /// These maps start empty at construction and are never null from the start, so lookups can
         /// use TryGetValue without a null check on the map itself.
         /// </summary>
-        private Dictionary<string, string> videoOuputValue = new Dictionary<string, string>();
+        private Dictionary<string, string> videoOutputValue = new Dictionary<string, string>();
 
         private Dictionary<string, int> inputChannelsDict = new Dictionary<string,int>();
 

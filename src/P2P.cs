@@ -21,11 +21,11 @@ namespace MessageDisplay
         public delegate void DelgMsgListened();
 
         /// <summary>
-        /// Raised on the thread that called ThreadToListen, after MsgLisened holds the message.
+        /// Raised on the thread that called ThreadToListen, after MsgListened holds the message.
         /// </summary>
         public event DelgMsgListened OnMsgListened;
 
-        public string MsgLisened;
+        public string MsgListened;
 
         private TcpListener _listener;
         private TcpClient _remote;
@@ -74,7 +74,7 @@ namespace MessageDisplay
                         while ((line = reader.ReadLine()) != null)
                         {
                             string msg = line;
-                            _context.Post(state => { MsgLisened = msg; if (OnMsgListened != null) OnMsgListened(); }, null);
+                            _context.Post(state => { MsgListened = msg; if (OnMsgListened != null) OnMsgListened(); }, null);
                         }
                     }
                 }
