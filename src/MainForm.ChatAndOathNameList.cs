@@ -725,8 +725,8 @@ namespace MessageDisplay
                 WcfManager.SetOathNameListMode(ONLDisplayMode.SelectedIndex + 1);
                 WcfManager.SetOathTakingGroupHeader(ONLOathHeaderTextbox.Text);
                 WcfManager.SetWaitingGroupHeader(ONLWaitingHeaderTextbox.Text);
-                WcfManager.SetDisplayMode(5);
-                SetOutputDisplayFormat("Oaths Name List : " + (1).ToString());
+                WcfManager.SetDisplayMode(DISPLAY_MODE_ONL);
+                SetOutputDisplayFormat("Oaths Name List : 1");
 
                 //set all the Group status in page 1, update status and names
                 CurrentONLGroup = this.ONLGroupPanel.Controls[0] as ONLGroup;
@@ -856,9 +856,9 @@ namespace MessageDisplay
             WcfManager.SetOathNameListMode(ONLDisplayMode.SelectedIndex + 1);
             WcfManager.SetOathTakingGroupHeader(ONLOathHeaderTextbox.Text);
             WcfManager.SetWaitingGroupHeader(ONLWaitingHeaderTextbox.Text);
-            WcfManager.SetDisplayMode(5);
+            WcfManager.SetDisplayMode(DISPLAY_MODE_ONL);
             // The display is switched to mode 5 and the full state is sent after every step.
-            _currentDisplayMode = 5;
+            _currentDisplayMode = DISPLAY_MODE_ONL;
             WcfManager.SetOathNameList(strCurrentOathList.ToArray(), strNextOathList.ToArray());
         }
 

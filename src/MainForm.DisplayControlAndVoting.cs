@@ -250,16 +250,16 @@ namespace MessageDisplay
         {
             // Mode 5 is first reset to 1 in the local state. Both branches then send mode 1 and
             // clear the display, so the screens always end up in mode 1.
-            if (_currentDisplayMode == 5)
+            if (_currentDisplayMode == DISPLAY_MODE_ONL)
             {
-                _currentDisplayMode = 1;
-                WcfManager.SetDisplayMode(1);
+                _currentDisplayMode = DISPLAY_MODE_SINGLE;
+                WcfManager.SetDisplayMode(DISPLAY_MODE_SINGLE);
                 WcfManager.ClearDisplay();
                 this.monitorUserControl1.UpdateDisplay();
             }
             else
             {
-                WcfManager.SetDisplayMode(1);
+                WcfManager.SetDisplayMode(DISPLAY_MODE_SINGLE);
                 WcfManager.ClearDisplay();
                 this.monitorUserControl1.UpdateDisplay();
             }
@@ -386,17 +386,17 @@ namespace MessageDisplay
             // every button text routed here, or the panel lookup at the end throws.
             if (b.Text == "Centred Single Line")
             {
-                _currentDisplayMode = 1;
+                _currentDisplayMode = DISPLAY_MODE_SINGLE;
 
                 // While the oath name list is running, mode 5 takes precedence over single line
                 // mode.
                 if (_isONLStarted == true)
                 {
-                    _currentDisplayMode = 5;
+                    _currentDisplayMode = DISPLAY_MODE_ONL;
                 }
                 else
                 {
-                    _currentDisplayMode = 1;
+                    _currentDisplayMode = DISPLAY_MODE_SINGLE;
                 }
             }
             else if(b.Text.StartsWith("Oath"))
@@ -408,23 +408,23 @@ namespace MessageDisplay
                     WcfManager.SetOathNameListMode(ONLDisplayMode.SelectedIndex + 1);
                     WcfManager.SetOathTakingGroupHeader(ONLOathHeaderTextbox.Text);
                     WcfManager.SetWaitingGroupHeader(ONLWaitingHeaderTextbox.Text);
-                    WcfManager.SetDisplayMode(5);
-                    _currentDisplayMode = 5;
+                    WcfManager.SetDisplayMode(DISPLAY_MODE_ONL);
+                    _currentDisplayMode = DISPLAY_MODE_ONL;
                 }
             }
             else
             {
-                if (_currentDisplayMode != 3 || !_currentDisplayMode.Equals(1))
+                if (_currentDisplayMode != DISPLAY_MODE_VOTING || !_currentDisplayMode.Equals(DISPLAY_MODE_SINGLE))
                 {
-                    _currentDisplayMode = 2;
+                    _currentDisplayMode = DISPLAY_MODE_NORMAL;
 
                     if (_isONLStarted == true)
                     {
-                        _currentDisplayMode = 5;
+                        _currentDisplayMode = DISPLAY_MODE_ONL;
                     }
                     else
                     {
-                        _currentDisplayMode = 2;
+                        _currentDisplayMode = DISPLAY_MODE_NORMAL;
                     }
                 }
             }
@@ -653,11 +653,11 @@ namespace MessageDisplay
         private void StartVoteProcess(TimeSpan time)
         {
             _voteStartTime = DateTime.Now;
-            _currentDisplayMode = 3;
+            _currentDisplayMode = DISPLAY_MODE_VOTING;
 
             // Scrolling is forced upwards at the current trackbar speed, whatever direction was
             // set before.
-            WcfManager.SetDisplayMode(3);
+            WcfManager.SetDisplayMode(DISPLAY_MODE_VOTING);
             SetOutputDisplayFormat(@"Voting Result : 1");
             WcfManager.SetScrollUpwards();
             WcfManager.SetScrollSpeed(ScrollingSpeedTrackBar.Value);
@@ -677,7 +677,7 @@ namespace MessageDisplay
         /// </summary>
         private void SetVoteResult(string[] s)
         {
-            WcfManager.SetDisplayMode(3);
+            WcfManager.SetDisplayMode(DISPLAY_MODE_VOTING);
             SetOutputDisplayFormat(@"Voting Result : 1");
             WcfManager.SetVoteResult(s);
 

@@ -225,14 +225,14 @@ namespace MessageDisplay
                 // Each mode keeps its own fonts, so the display is switched to modes 1 to 4 in
                 // turn and each receives its own settings. Modes 1 and 2 share the normal sizes,
                 // and mode 3 uses the voting sizes.
-                WcfManager.SetDisplayMode(1);
+                WcfManager.SetDisplayMode(DISPLAY_MODE_SINGLE);
                 WcfManager.SetHeaderFont("Consolas", Properties.Settings.Default.D_HeaderFontSize, Properties.Settings.Default.D_HeaderColor);
                 WcfManager.SetFont("Consolas", Properties.Settings.Default.D_ContentFontSize, Properties.Settings.Default.D_ContentColor);
-                WcfManager.SetDisplayMode(2);
+                WcfManager.SetDisplayMode(DISPLAY_MODE_NORMAL);
                 WcfManager.SetHeaderFont("Consolas", Properties.Settings.Default.D_HeaderFontSize, Properties.Settings.Default.D_HeaderColor);
                 WcfManager.SetFont("Consolas", Properties.Settings.Default.D_ContentFontSize, Properties.Settings.Default.D_ContentColor);
 
-                WcfManager.SetDisplayMode(3);
+                WcfManager.SetDisplayMode(DISPLAY_MODE_VOTING);
                 WcfManager.SetHeaderFont("Consolas",  Properties.Settings.Default.D_VotingHeaderFontSize, Properties.Settings.Default.D_VotingHeaderColor);
                 WcfManager.SetFont("Consolas",  Properties.Settings.Default.D_VotingContentFontSize, Properties.Settings.Default.D_VotingContentColor);
                 // Mode 4 receives only a header font, using the voting timer size and colour.
@@ -240,7 +240,7 @@ namespace MessageDisplay
                 WcfManager.SetHeaderFont("Consolas",  Properties.Settings.Default.D_VotingTimerFontSize, Properties.Settings.Default.D_VotingTimerColor);
 
                 // Ends in mode 1 with an empty screen, whatever mode was active before.
-                WcfManager.SetDisplayMode(1);
+                WcfManager.SetDisplayMode(DISPLAY_MODE_SINGLE);
                 WcfManager.ClearDisplay();
               
                
@@ -726,7 +726,7 @@ namespace MessageDisplay
                     // The printer name is set here in code, so whatever printer was picked in the
                     // dialog is replaced. The dialog only decides whether printing happens at all.
                     _printDoc.PrinterSettings.PrinterName = "HP LASER JET PRO 400 (1)";
-                    _printDoc.PrinterSettings.Copies = (short)1;
+                    _printDoc.PrinterSettings.Copies = 1;
                     // IsValid is false when no printer with this name is installed. That printer
                     // is then skipped without any message, and the next one is still tried.
                     if (_printDoc.PrinterSettings.IsValid)
@@ -737,7 +737,7 @@ namespace MessageDisplay
                     
                     _stringToPrint = VotingResultTextBox.Text;
                     _printDoc.PrinterSettings.PrinterName = "HP LASER JET PRO 400 (2)";
-                    _printDoc.PrinterSettings.Copies = (short)1;
+                    _printDoc.PrinterSettings.Copies = 1;
                     if (_printDoc.PrinterSettings.IsValid)
                     {
                         _printDoc.Print();
@@ -746,7 +746,7 @@ namespace MessageDisplay
 
                     _stringToPrint = VotingResultTextBox.Text;
                     _printDoc.PrinterSettings.PrinterName = "HP LASER JET PRO 400 (3)";
-                    _printDoc.PrinterSettings.Copies = (short)1;
+                    _printDoc.PrinterSettings.Copies = 1;
                     if (_printDoc.PrinterSettings.IsValid)
                     {
                         _printDoc.Print();

@@ -257,7 +257,7 @@ namespace MessageDisplay {
                     int _size = MainForm.form.getHeaderFontSize(_textfld);
                     // A size of zero or less keeps the current box value. Stored sizes must lie
                     // within the box's 40–70 range.
-                    if (_size > 0) FmtFontSizeNumUpDwn.Value = (decimal)_size;
+                    if (_size > 0) FmtFontSizeNumUpDwn.Value = _size;
                 } else if(_tile.Contains("Content")) {
                     newSel = FmtFontType.FindStringExact("Consolas");
                     string _fontname = MainForm.form.getContentFontName(_textfld);
@@ -272,7 +272,7 @@ namespace MessageDisplay {
                     newSel = 1;
                     int _size = MainForm.form.getContentFontSize(_textfld);
                     // The same rules as for the header apply to content sizes.
-                    if (_size > 0) FmtFontSizeNumUpDwn.Value = (decimal)_size;
+                    if (_size > 0) FmtFontSizeNumUpDwn.Value = _size;
                 }
                 
             }
